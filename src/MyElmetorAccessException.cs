@@ -1,0 +1,14 @@
+using System;
+
+namespace Oracle.Simphony.WebServiceClients
+{
+    /// <summary>
+    /// Carries only a message.
+    /// </summary>
+    public class MyElmetorAccessException : Exception
+    {
+        public MyElmetorAccessException(string A) : base(A)
+        {
+        }
+    }
+}
