@@ -245,7 +245,7 @@ namespace Oracle.Simphony.WebServiceClients
         public long CreateLocation(addLocationRequest addLoc)
         {
             // Location creation and the methods below use the super-org credentials.
-            myElmetorClient load = GetMyElmetorClient(true);
+            myElmetorClient load = GetMyElmetorClient(useOrgAuth: false);
             // active is never set by the long overload, so it carries whatever the
             // addLocationRequest default is.
             long answer = load.addLocation(addLoc.active, addLoc.enableEnterpriseLabor, addLoc.useStandaloneTerminal, 
@@ -264,7 +264,7 @@ namespace Oracle.Simphony.WebServiceClients
         /// </summary>
         public bool SetParentOrgLevel(Int32 orgLevelID, Int32 parentOrgLevelID)
         {
-            myElmetorClient load = GetMyElmetorClient(true);
+            myElmetorClient load = GetMyElmetorClient(useOrgAuth: false);
             bool answer = load.setParentOrgLevel(orgLevelID, parentOrgLevelID);
             load.Close();
             return answer;
@@ -281,7 +281,7 @@ namespace Oracle.Simphony.WebServiceClients
         /// admin_user has already been created. But, that check has been removed</param>
         public bool CreateRTAOrgLevel(long orgLevelID, String msgSvrLogon, String msgSvrPasskey, long supportedSystemSeq)
         {            
-            myElmetorClient load = GetMyElmetorClient(true);
+            myElmetorClient load = GetMyElmetorClient(useOrgAuth: false);
             bool answer = load.addRTAOrgLevel(orgLevelID.ToString(), msgSvrLogon, msgSvrPasskey, supportedSystemSeq.ToString());
             load.Close();
             return answer;
@@ -289,7 +289,7 @@ namespace Oracle.Simphony.WebServiceClients
 
         public bool addLocationHierarchyNodeByID(string hierarchyID, string parentLevelID, string locationID )
         {
-            myElmetorClient load = GetMyElmetorClient(true);
+            myElmetorClient load = GetMyElmetorClient(useOrgAuth: false);
             load.addLocationHierarchyNodeByID(hierarchyID, parentLevelID, locationID);
             load.Close();
             // Always returns true. Failure shows up only as an exception from the service call.

@@ -11,6 +11,7 @@ namespace Oracle.Simphony.WebServiceClients.MyElmetor {
         public myElmetorClient() {
         }
         
+#if NETFRAMEWORK
         public myElmetorClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -22,6 +23,7 @@ namespace Oracle.Simphony.WebServiceClients.MyElmetor {
         public myElmetorClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public myElmetorClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

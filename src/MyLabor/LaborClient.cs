@@ -8,6 +8,7 @@ namespace Oracle.Simphony.WebServiceClients.MyLabor
         {
         }
 
+#if NETFRAMEWORK
         public LaborClient(string endpointConfigurationName) :
                 base(endpointConfigurationName)
         {
@@ -22,6 +23,7 @@ namespace Oracle.Simphony.WebServiceClients.MyLabor
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public LaborClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
                 base(binding, remoteAddress)

@@ -8,6 +8,7 @@ namespace Oracle.Simphony.WebServiceClients.MyScheduleEditor
         {
         }
         
+#if NETFRAMEWORK
         public MyScheduleEditorEndPointClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -22,6 +23,7 @@ namespace Oracle.Simphony.WebServiceClients.MyScheduleEditor
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
         
         public MyScheduleEditorEndPointClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)
