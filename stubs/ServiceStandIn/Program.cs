@@ -38,6 +38,9 @@ namespace ServiceStandIn
         public X509Certificate2 Certificate { get; private set; }
         public ElmetorStore Store { get; private set; }
 
+        /// <summary>The user names of the UsernameTokens in the last request, in order.</summary>
+        public List<string> LastUserNames { get; private set; }
+
         public static void Main(string[] args)
         {
             using (StandIn standIn = Start(args))
@@ -158,6 +161,7 @@ namespace ServiceStandIn
             {
                 throw new SoapFault(ns, "AuthFailureException", "No UsernameToken in the request.");
             }
+            LastUserNames = tokens.Select(t => (string)t.Element(Wsse + "Username")).ToList();
             bool super = true;
             foreach (XElement token in tokens)
             {
