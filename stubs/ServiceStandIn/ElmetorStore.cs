@@ -1,3 +1,4 @@
+// Part of the service stand-in (see Program.cs): myElmetor's in-memory store and its operations.
 using System;
 using System.Collections.Generic;
 using System.Linq;

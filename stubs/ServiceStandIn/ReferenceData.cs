@@ -1,3 +1,4 @@
+// Part of the service stand-in (see Program.cs): the reference lists it answers from.
 using System;
 using System.Collections.Generic;
 using System.IO;
