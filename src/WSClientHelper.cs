@@ -65,15 +65,32 @@ namespace Oracle.Simphony.WebServiceClients
         /// </summary>
         public static void AddCustomMessageHeaders(LaborClient laborClient, String UserName, String Passkey)
         {
-            // The scope is neither disposed nor stored, so it stays current for the thread after
-            // this method returns.
+            // The scope stays current for the thread after this method returns, until the client is
+            // closed.
             OperationContextScope scope = new OperationContextScope(laborClient.InnerChannel);
             System.ServiceModel.Channels.MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
+            laborClient.HeaderScopeEnd = EndScopeOnClose(scope);
 
-            Guid MessageGuid = new Guid();
+            Guid MessageGuid = Guid.NewGuid();
 
             // add security header (ID, User Name and Passkey)
             headers.Add(new SoapSecurityHeader(MessageGuid.ToString(), UserName, Passkey));
+        }
+
+        /// <summary>
+        /// What a client's Close runs: ends the scope if it is still the current one, so that the
+        /// operation context from before it is current again.
+        /// </summary>
+        private static Action EndScopeOnClose(OperationContextScope scope)
+        {
+            OperationContext context = OperationContext.Current;
+            return delegate
+            {
+                if (OperationContext.Current == context)
+                {
+                    scope.Dispose();
+                }
+            };
         }
         #endregion MyLabor Endpoints
 
@@ -113,7 +130,8 @@ namespace Oracle.Simphony.WebServiceClients
             // Use this to ADD the custom headers to the outgoing message
             OperationContextScope scope = new OperationContextScope(endPoint.InnerChannel);
             System.ServiceModel.Channels.MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
-            Guid MessageGuid = new Guid();
+            endPoint.HeaderScopeEnd = EndScopeOnClose(scope);
+            Guid MessageGuid = Guid.NewGuid();
             headers.Add(new SoapSecurityHeader(MessageGuid.ToString(), SchedulerEditorUser, SchedulerEditorPassword));
 
             return endPoint;
@@ -154,7 +172,8 @@ namespace Oracle.Simphony.WebServiceClients
             // Use this to ADD the custom headers to the outgoing message
             OperationContextScope scope = new OperationContextScope(endPoint.InnerChannel);
             System.ServiceModel.Channels.MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
-            Guid MessageGuid = new Guid();
+            endPoint.HeaderScopeEnd = EndScopeOnClose(scope);
+            Guid MessageGuid = Guid.NewGuid();
             headers.Add(new SoapSecurityHeader(MessageGuid.ToString(), myElmetorUser, myElmetorPassword));
 
             return endPoint;

@@ -29,6 +29,20 @@ namespace Oracle.Simphony.WebServiceClients.MyElmetor {
                 base(binding, remoteAddress) {
         }
         
+        /// <summary>
+        /// Set by WSClientHelper: ends the operation context scope that carries this client's
+        /// security header.
+        /// </summary>
+        internal System.Action HeaderScopeEnd;
+        
+        /// <summary>
+        /// Ends the security header's scope, then closes the client.
+        /// </summary>
+        public new void Close() {
+            HeaderScopeEnd?.Invoke();
+            base.Close();
+        }
+        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         Oracle.Simphony.WebServiceClients.MyElmetor.getTemplateResponse Oracle.Simphony.WebServiceClients.MyElmetor.myElmetor.getTemplate(Oracle.Simphony.WebServiceClients.MyElmetor.getTemplateRequest request) {
             return base.Channel.getTemplate(request);

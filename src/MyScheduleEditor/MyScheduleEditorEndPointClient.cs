@@ -30,6 +30,21 @@ namespace Oracle.Simphony.WebServiceClients.MyScheduleEditor
         {
         }
 
+        /// <summary>
+        /// Set by WSClientHelper: ends the operation context scope that carries this client's
+        /// security header.
+        /// </summary>
+        internal System.Action HeaderScopeEnd;
+
+        /// <summary>
+        /// Ends the security header's scope, then closes the client.
+        /// </summary>
+        public new void Close()
+        {
+            HeaderScopeEnd?.Invoke();
+            base.Close();
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         Oracle.Simphony.WebServiceClients.MyScheduleEditor.RecallScheduleExtResponse1 Oracle.Simphony.WebServiceClients.MyScheduleEditor.MyScheduleEditorEndPoint.RecallScheduleExt(Oracle.Simphony.WebServiceClients.MyScheduleEditor.RecallScheduleExtRequest request)
         {

@@ -35,12 +35,26 @@ namespace WebServiceClients.Tests
         [Fact]
         public void EachBuilderReachesTheServiceWithBothSecurityHeaders()
         {
-            Assert.NotNull(WSClientHelper.GetMyLaborWcfClient(url, "org", "orgpass").ping(new Oracle.Simphony.WebServiceClients.MyLabor.ping()));
+            OperationContext prior = OperationContext.Current;
+            LaborClient labor = WSClientHelper.GetMyLaborWcfClient(url, "org", "orgpass");
+            Assert.NotNull(labor.ping(new Oracle.Simphony.WebServiceClients.MyLabor.ping()));
             Assert.Equal(new[] { "org", "org" }, fixture.StandIn.LastUserNames);
-            Assert.NotNull(WSClientHelper.GetMyScheduleEditorEndPointClient(url, "org", "orgpass").ping(new Oracle.Simphony.WebServiceClients.MyScheduleEditor.ping()));
+            labor.Close();
+            Assert.Same(prior, OperationContext.Current);
+            MyScheduleEditorEndPointClient schedule = WSClientHelper.GetMyScheduleEditorEndPointClient(url, "org", "orgpass");
+            Assert.NotNull(schedule.ping(new Oracle.Simphony.WebServiceClients.MyScheduleEditor.ping()));
             Assert.Equal(new[] { "org", "org" }, fixture.StandIn.LastUserNames);
-            Assert.Equal(104, WSClientHelper.GetMyElmetorEndPointClient(url, "org", "orgpass").getVersion());
+            schedule.Close();
+            Assert.Same(prior, OperationContext.Current);
+            myElmetorClient elmetor = WSClientHelper.GetMyElmetorEndPointClient(url, "org", "orgpass");
+            Assert.Equal(104, elmetor.getVersion());
             Assert.Equal(new[] { "org", "org" }, fixture.StandIn.LastUserNames);
+            elmetor.Close();
+            Assert.Same(prior, OperationContext.Current);
+
+            LaborClient first = WSClientHelper.GetMyLaborWcfClient(url, "org", "orgpass");
+            MyScheduleEditorEndPointClient second = WSClientHelper.GetMyScheduleEditorEndPointClient(url, "org", "orgpass");
+            Assert.Null(Record.Exception(() => { first.Close(); second.Close(); }));
         }
 
         [Fact]
