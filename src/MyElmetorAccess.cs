@@ -162,10 +162,10 @@ namespace Oracle.Simphony.WebServiceClients
         /// </summary>
         public string getLocationRef(long locationId)
         {
-            myElmetorClient load1 = GetMyElmetorClient(useOrgAuth: true);
+            myElmetorClient load = GetMyElmetorClient(useOrgAuth: true);
             // A null location returned from getLocationLite throws NullReferenceException here.
-            string answer = load1.getLocationLite(locationId).locationRef;
-            load1.Close();
+            string answer = load.getLocationLite(locationId).locationRef;
+            load.Close();
             return answer;
         }
         /// <summary>

@@ -7,7 +7,7 @@ namespace Oracle.Simphony.WebServiceClients
     /// </summary>
     public class MyElmetorAccessException : Exception
     {
-        public MyElmetorAccessException(string A) : base(A)
+        public MyElmetorAccessException(string message) : base(message)
         {
         }
     }

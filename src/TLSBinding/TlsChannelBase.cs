@@ -25,9 +25,9 @@ namespace Oracle.Simphony.WebServiceClients.TLSBinding
 
         public TlsChannelBase(ChannelManagerBase manager,
                                 MessageEncoderFactory encoderFactory,
-                                EndpointAddress addres) : base(manager)
+                                EndpointAddress address) : base(manager)
         {
-            this.address = addres;
+            this.address = address;
             this.manager = manager;
             this.encoder = encoderFactory.CreateSessionEncoder();
         }
